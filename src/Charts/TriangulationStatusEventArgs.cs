@@ -18,6 +18,6 @@ namespace Infragistics.Controls.Charts
         /// <summary>
         /// Gets the triangulation's progress after the pass, in percent.
         /// </summary>
-        public int Status { get; private set; }
+        public int Status { get; }
     }
 }
